@@ -22,8 +22,10 @@ namespace LisezmoiCreator
         private void QuitterToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
             Quit = Interaction.MsgBox("Voulez-vous vraiment quitter l'application ?", Microsoft.VisualBasic.MsgBoxStyle.YesNo, "Quitter le programme");
-            // EndApp ends the process at once, without the usual form closing sequence.
+            // EndApp ends the process at once, without the usual form closing sequence, so the
+            // settings are saved just before it.
             if (Operators.ConditionalCompareObjectEqual(Quit, Microsoft.VisualBasic.MsgBoxResult.Yes, false)) {
+                My.MySettings.Default.Save();
                 ProjectData.EndApp();
 }
         }
@@ -444,9 +446,9 @@ namespace LisezmoiCreator
         }
         private void UtiliserLeModèleActuelToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            // modeleActuel is set only by opening a template, so before that it is null. A null
-            // does not compare equal to "" here, and ToString then gives an empty path, so
-            // SetTemplate fails unless a template was opened first.
+            // modeleActuel is set only by opening a template, so before that it is null. The VB
+            // comparison treats null as equal to "", so default_template.xml in the current
+            // folder is used until a template is opened.
             if (Operators.ConditionalCompareObjectEqual(modeleActuel, "", false))
                 My.MySettings.Default.bootTemplateFile = My.MyProject.Computer.FileSystem.CurrentDirectory + @"\default_template.xml";
             else
