@@ -62,7 +62,7 @@ namespace LisezmoiCreator.Tests
             Assert.Equal(new[] { "Modèle de démarrage chargé" }, boxes);
             Assert.True(form.ActivéToolStripMenuItem.Checked);
 
-            Boxes(form.MessageDeConfirmationAuDémarrageToolStripMenuItem.PerformClick);
+            form.MessageDeConfirmationAuDémarrageToolStripMenuItem.PerformClick();
             Assert.True(settings.bootTemplateConfirmationState);
             form = Open(out boxes);
             Assert.Equal("Démarrage", form.modName.Text);

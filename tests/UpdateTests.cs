@@ -53,11 +53,11 @@ namespace LisezmoiCreator.Tests
         {
             var settings = My.MySettings.Default;
             settings.lastAutomaticUpdateDate = DateTime.MinValue;
-            Assert.Equal(new[] { "Pas de nouvelle version" }, WithForum("Sujet [v1.4]", () => Open()));
+            Assert.Equal(new[] { "Pas de nouvelle version" }, WithForum("Sujet [v1.4]", new Form1().Show));
             Assert.Equal(DateTime.Today, settings.lastAutomaticUpdateDate);
 
             settings.lastAutomaticUpdateDate = DateTime.Today.AddDays(-3);
-            Assert.Empty(WithForum("Sujet [v1.4]", () => Open()));
+            Assert.Empty(WithForum("Sujet [v1.4]", new Form1().Show));
             Assert.Equal(DateTime.Today.AddDays(-3), settings.lastAutomaticUpdateDate);
         }
     }

@@ -7,6 +7,17 @@ namespace LisezmoiCreator.Tests
     public class WindowTests : UiTest
     {
         [Fact]
+        public void MainWindowStartsWithItsResources()
+        {
+            var form = Open();
+            Assert.Equal("LisezmoiCreator v1.4", form.Text);
+            Assert.NotNull(form.PictureBox1.BackgroundImage);
+            Assert.NotNull(form.Icon);
+            Assert.NotEmpty(form.modSetup.Lines);
+            Assert.NotEmpty(form.modUninstall.Lines);
+        }
+
+        [Fact]
         public void AboutShowsTheVersionAndHelpOpens()
         {
             var form = Open();
