@@ -8,12 +8,17 @@ namespace LisezmoiCreator.Tests
 {
     public class TemplateTests : UiTest
     {
+        // The thirteen text fields of a template; the game and the authorisation are the other two.
+        static TextBoxBase[] TextFields(Form1 form)
+        {
+            return new TextBoxBase[] { form.modName, form.modOrigName, form.modVersion, form.modAuthor, form.modLink,
+                                       form.modType, form.modPrerequisites, form.modTranslator, form.modTester,
+                                       form.modDesc, form.modSetup, form.modUninstall, form.modThanks };
+        }
+
         static string[] Fields(Form1 form)
         {
-            return new Control[] { form.modName, form.modOrigName, form.modVersion, form.modAuthor, form.modLink,
-                                   form.modType, form.modPrerequisites, form.modTranslator, form.modTester,
-                                   form.modDesc, form.modSetup, form.modUninstall, form.modThanks }
-                .Select(c => c.Text)
+            return TextFields(form).Select(c => c.Text)
                 .Concat(new[] { (string)form.modGame.SelectedItem, (string)form.modAllowedList.SelectedItem })
                 .ToArray();
         }
@@ -23,9 +28,7 @@ namespace LisezmoiCreator.Tests
             var form = Open();
             form.modGame.SelectedItem = "Oblivion";
             form.modAllowedList.SelectedItem = "Pas de réponse";
-            foreach (var box in new TextBoxBase[] { form.modOrigName, form.modVersion, form.modAuthor, form.modLink,
-                                                    form.modType, form.modPrerequisites, form.modTranslator, form.modTester,
-                                                    form.modDesc, form.modSetup, form.modUninstall, form.modThanks })
+            foreach (var box in TextFields(form))
                 box.Text = box.Name + " de " + name + "\nsuite";
             form.modName.Text = name;
             return form;
