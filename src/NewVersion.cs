@@ -9,8 +9,12 @@ namespace LisezmoiCreator
         }
         private void LinkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            // The link is the forum topic that GetUpdates reads; the browser opens it.
-            System.Diagnostics.Process.Start(LinkLabel1.Text);
+            // The link is the forum topic that GetUpdates reads; the browser opens it
+            // (through xdg-open on Unix, where Mono cannot start an address itself).
+            if (System.Environment.OSVersion.Platform == System.PlatformID.Unix)
+                System.Diagnostics.Process.Start("xdg-open", LinkLabel1.Text);
+            else
+                System.Diagnostics.Process.Start(LinkLabel1.Text);
         }
     }
 }
