@@ -199,7 +199,14 @@ namespace LisezmoiCreator
             chargerModele.RestoreDirectory = true;
             if (chargerModele.ShowDialog() == DialogResult.OK) {
                 modeleActuel = chargerModele.FileName;
-                GetTemplate(Conversions.ToString(modeleActuel));
+                try
+                {
+                    GetTemplate(Conversions.ToString(modeleActuel));
+                }
+                catch (Exception ex)
+                {
+                    Interaction.MsgBox("Le modèle " + chargerModele.FileName + " n'a pas pu être chargé :\n" + ex.Message, Microsoft.VisualBasic.MsgBoxStyle.Exclamation, "Modèle non chargé");
+                }
             }
         }
         public void GetTemplate(string fichier)
@@ -300,7 +307,7 @@ namespace LisezmoiCreator
 
         public void GetUpdates()
         {
-            double versionBase, versionWeb;
+            Version versionBase, versionWeb;
             try
             {
                 var wc = new System.Net.WebClient();
@@ -310,27 +317,26 @@ namespace LisezmoiCreator
                 // throws.
                 var title = System.Text.RegularExpressions.Regex.Match(webData, @"\<title\b[^>]*\>\s*(?<Title>[\s\S]*?)\</title\>", System.Text.RegularExpressions.RegexOptions.IgnoreCase).Groups["Title"].Value;
                 // The version is expected inside square brackets in the page title, after a 'v'.
-                // For example, a title containing "[v1.5]" yields "1.5", which becomes "1,5". A
-                // title without brackets or without a 'v' makes an index go out of range, and the
-                // catch below turns that into NaN.
-                var versionWebStr = title.Split('[')[1].Split(']')[0].Split('v')[1].Replace(".", ",");
-                versionWeb = Conversions.ToDouble(versionWebStr);
+                // For example, a title containing "[v1.5]" yields version 1.5. Major and minor
+                // numbers are compared one by one, whatever the culture, so 1.10 is newer than 1.9.
+                // A title without brackets, without a 'v' or with no version after it makes an
+                // index go out of range or the parse fail, and the catch below turns that into null.
+                var versionWebStr = title.Split('[')[1].Split(']')[0].Split('v')[1];
+                versionWeb = new Version(versionWebStr);
             }
             catch (Exception)
             {
-                versionWeb = double.NaN;
+                versionWeb = null;
             }
-            versionBase = Conversions.ToDouble(Conversions.ToString(My.MyProject.Application.Info.Version.Major) + "," + Conversions.ToString(My.MyProject.Application.Info.Version.Minor));
+            versionBase = new Version(My.MyProject.Application.Info.Version.Major, My.MyProject.Application.Info.Version.Minor);
 
-            // When the web version could not be read, versionWeb is NaN, and every comparison with
-            // NaN is false. That makes both this test and the next one fail, so only the final
-            // branch reports the failure. Keep NaN as the failure marker, or the error message
-            // becomes unreachable.
-            if (versionBase < versionWeb)
+            // When the web version could not be read, versionWeb is null. That makes both this
+            // test and the next one fail, so only the final branch reports the failure.
+            if (versionWeb != null && versionBase < versionWeb)
             {
                 My.MyProject.Forms.NewVersion.Show();
             }
-            else if (versionBase >= versionWeb) {
+            else if (versionWeb != null && versionBase >= versionWeb) {
                 Interaction.MsgBox("Aucune mise à jour n'est disponible.", Microsoft.VisualBasic.MsgBoxStyle.OkOnly, "Pas de nouvelle version");
             }
             else {
@@ -408,17 +414,25 @@ namespace LisezmoiCreator
                 MessageDeConfirmationAuDémarrageToolStripMenuItem.Enabled = true;
                 ChargerLeModèleParDéfautToolStripMenuItem.Enabled = true;
             }
-            // When enabled, the startup template is loaded before the form is shown. GetTemplate
-            // has no error handling, so a missing or malformed file throws during Load.
+            // When enabled, the startup template is loaded before the form is shown. A missing or
+            // malformed file is reported instead of the confirmation, and the start goes on.
             if (My.MySettings.Default.bootTemplate == true)
             {
                 ActivéToolStripMenuItem.Checked = true;
-                GetTemplate(My.MySettings.Default.bootTemplateFile);
-                // The confirmation box appears only while the "disable confirmation" setting is
-                // false. Otherwise the menu item is checked to mirror the stored setting.
-                if (!My.MySettings.Default.bootTemplateConfirmationState)
-                    Interaction.MsgBox("Le modèle " + My.MySettings.Default.bootTemplateFile + " a été chargé ! Pour désactiver ce message de confirmation, cochez la ligne \"Désactiver la confirmation\" dans le menu \"Modèles\".", Microsoft.VisualBasic.MsgBoxStyle.Information, "Modèle de démarrage chargé");
-                else
+                try
+                {
+                    GetTemplate(My.MySettings.Default.bootTemplateFile);
+                    // The confirmation box appears only while the "disable confirmation" setting
+                    // is false.
+                    if (!My.MySettings.Default.bootTemplateConfirmationState)
+                        Interaction.MsgBox("Le modèle " + My.MySettings.Default.bootTemplateFile + " a été chargé ! Pour désactiver ce message de confirmation, cochez la ligne \"Désactiver la confirmation\" dans le menu \"Modèles\".", Microsoft.VisualBasic.MsgBoxStyle.Information, "Modèle de démarrage chargé");
+                }
+                catch (Exception ex)
+                {
+                    Interaction.MsgBox("Le modèle " + My.MySettings.Default.bootTemplateFile + " n'a pas pu être chargé :\n" + ex.Message, Microsoft.VisualBasic.MsgBoxStyle.Exclamation, "Modèle non chargé");
+                }
+                // The menu item is checked to mirror the stored setting.
+                if (My.MySettings.Default.bootTemplateConfirmationState)
                     MessageDeConfirmationAuDémarrageToolStripMenuItem.Checked = true;
             }
             else {
@@ -464,7 +478,14 @@ namespace LisezmoiCreator
         }
         private void ChargerLeModèleParDéfautToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            GetTemplate(My.MySettings.Default.bootTemplateFile);
+            try
+            {
+                GetTemplate(My.MySettings.Default.bootTemplateFile);
+            }
+            catch (Exception ex)
+            {
+                Interaction.MsgBox("Le modèle " + My.MySettings.Default.bootTemplateFile + " n'a pas pu être chargé :\n" + ex.Message, Microsoft.VisualBasic.MsgBoxStyle.Exclamation, "Modèle non chargé");
+            }
         }
         private void VérifierLaPrésenceDeMiseÀJourToolStripMenuItem_Click(object sender, System.EventArgs e)
         {

@@ -72,6 +72,13 @@ namespace LisezmoiCreator.Tests
             Assert.Empty(boxes);
             Assert.True(form.MessageDeConfirmationAuDémarrageToolStripMenuItem.Checked);
 
+            // A startup template moved away is reported, at start and from the menu, and the start goes on.
+            File.Delete(file);
+            form = Open(out boxes);
+            Assert.Equal(new[] { "Modèle non chargé" }, boxes);
+            Assert.True(form.MessageDeConfirmationAuDémarrageToolStripMenuItem.Checked);
+            Assert.Equal(new[] { "Modèle non chargé" }, Boxes(form.ChargerLeModèleParDéfautToolStripMenuItem.PerformClick));
+
             form.ActivéToolStripMenuItem.PerformClick();
             Assert.False(settings.bootTemplate);
             Assert.Equal("", Open().modName.Text);

@@ -49,6 +49,21 @@ namespace LisezmoiCreator.Tests
         }
 
         [Fact]
+        public void TwoDigitMinorVersionIsNewerUnderTheFrenchCulture()
+        {
+            var form = Open();
+            var culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
+            try {
+                Assert.Empty(WithForum("Sujet [v1.10]", form.VérifierLaPrésenceDeMiseÀJourToolStripMenuItem.PerformClick));
+                Assert.True(Application.OpenForms.OfType<NewVersion>().Single().Visible);
+            }
+            finally {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
         public void LoadChecksAtFirstLaunchThenNotWithinFourteenDays()
         {
             var settings = My.MySettings.Default;
