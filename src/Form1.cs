@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Data;
-using System.Runtime.CompilerServices;
 using System.Text;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -74,8 +73,7 @@ namespace LisezmoiCreator
             // appended to.
             lisezmoi = My.MyProject.Computer.FileSystem.OpenTextFileWriter(NomFichier, false);
             // LISEZMOI
-            var loopTo = nombreEquals;
-            for (int i = 1; i <= loopTo; i++)
+            for (int i = 1; i <= nombreEquals; i++)
                 sepLine += "=";
             // When both names are empty, no title block is written at all.
             if (!(modName.TextLength == 0) & !(modOrigName.TextLength == 0)) {
@@ -117,41 +115,36 @@ namespace LisezmoiCreator
                 Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateCall(lisezmoi, null, "WriteLine", new object[] { "===========" }, null, null, null, true);
                 // Multi-line fields are written line by line through Lines, so each line gets the
                 // writer's own line ending regardless of how the box stores breaks.
-                int loopTo1 = modPrerequisites.Lines.Length - 1;
-                for (int g = 0; g <= loopTo1; g++)
-                    Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateCall(lisezmoi, null, "WriteLine", new object[] { RuntimeHelpers.GetObjectValue(modPrerequisites.Lines.GetValue(g)) }, null, null, null, true);
+                for (int g = 0; g < modPrerequisites.Lines.Length; g++)
+                    Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateCall(lisezmoi, null, "WriteLine", new object[] { modPrerequisites.Lines[g] }, null, null, null, true);
             }
             if (modDesc.TextLength != 0) {
                 Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateCall(lisezmoi, null, "WriteLine", new object[] { "" }, null, null, null, true);
                 Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateCall(lisezmoi, null, "WriteLine", new object[] { "Description :" }, null, null, null, true);
                 Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateCall(lisezmoi, null, "WriteLine", new object[] { "=============" }, null, null, null, true);
-                int loopTo2 = modDesc.Lines.Length - 1;
-                for (int h = 0; h <= loopTo2; h++)
-                    Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateCall(lisezmoi, null, "WriteLine", new object[] { RuntimeHelpers.GetObjectValue(modDesc.Lines.GetValue(h)) }, null, null, null, true);
+                for (int h = 0; h < modDesc.Lines.Length; h++)
+                    Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateCall(lisezmoi, null, "WriteLine", new object[] { modDesc.Lines[h] }, null, null, null, true);
             }
             if (modSetup.TextLength != 0) {
                 Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateCall(lisezmoi, null, "WriteLine", new object[] { "" }, null, null, null, true);
                 Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateCall(lisezmoi, null, "WriteLine", new object[] { "Installation :" }, null, null, null, true);
                 Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateCall(lisezmoi, null, "WriteLine", new object[] { "==============" }, null, null, null, true);
-                int loopTo3 = modSetup.Lines.Length - 1;
-                for (int i = 0; i <= loopTo3; i++)
-                    Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateCall(lisezmoi, null, "WriteLine", new object[] { RuntimeHelpers.GetObjectValue(modSetup.Lines.GetValue(i)) }, null, null, null, true);
+                for (int i = 0; i < modSetup.Lines.Length; i++)
+                    Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateCall(lisezmoi, null, "WriteLine", new object[] { modSetup.Lines[i] }, null, null, null, true);
             }
             if (modUninstall.TextLength != 0) {
                 Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateCall(lisezmoi, null, "WriteLine", new object[] { "" }, null, null, null, true);
                 Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateCall(lisezmoi, null, "WriteLine", new object[] { "Désinstallation :" }, null, null, null, true);
                 Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateCall(lisezmoi, null, "WriteLine", new object[] { "=================" }, null, null, null, true);
-                int loopTo4 = modUninstall.Lines.Length - 1;
-                for (int j = 0; j <= loopTo4; j++)
-                    Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateCall(lisezmoi, null, "WriteLine", new object[] { RuntimeHelpers.GetObjectValue(modUninstall.Lines.GetValue(j)) }, null, null, null, true);
+                for (int j = 0; j < modUninstall.Lines.Length; j++)
+                    Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateCall(lisezmoi, null, "WriteLine", new object[] { modUninstall.Lines[j] }, null, null, null, true);
             }
             if (modThanks.TextLength != 0) {
                 Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateCall(lisezmoi, null, "WriteLine", new object[] { "" }, null, null, null, true);
                 Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateCall(lisezmoi, null, "WriteLine", new object[] { "Crédits :" }, null, null, null, true);
                 Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateCall(lisezmoi, null, "WriteLine", new object[] { "=========" }, null, null, null, true);
-                int loopTo5 = modThanks.Lines.Length - 1;
-                for (int k = 0; k <= loopTo5; k++)
-                    Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateCall(lisezmoi, null, "WriteLine", new object[] { RuntimeHelpers.GetObjectValue(modThanks.Lines.GetValue(k)) }, null, null, null, true);
+                for (int k = 0; k < modThanks.Lines.Length; k++)
+                    Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateCall(lisezmoi, null, "WriteLine", new object[] { modThanks.Lines[k] }, null, null, null, true);
             }
             Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateCall(lisezmoi, null, "WriteLine", new object[] { "" }, null, null, null, true);
             Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateCall(lisezmoi, null, "WriteLine", new object[] { "" }, null, null, null, true);
