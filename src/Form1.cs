@@ -235,7 +235,6 @@ namespace LisezmoiCreator
                 modUninstall.Text = node.SelectSingleNode("uninstall").InnerText;
                 modThanks.Text = node.SelectSingleNode("thanks").InnerText;
             }
-            xdoc = null;
         }
         public void SetTemplate(string fichier)
         {
