@@ -192,14 +192,22 @@ namespace LisezmoiCreator
             chargerModele.RestoreDirectory = true;
             if (chargerModele.ShowDialog() == DialogResult.OK) {
                 modeleActuel = chargerModele.FileName;
-                try
-                {
-                    GetTemplate(Conversions.ToString(modeleActuel));
-                }
-                catch (Exception ex)
-                {
-                    Interaction.MsgBox("Le modèle " + chargerModele.FileName + " n'a pas pu être chargé :\n" + ex.Message, Microsoft.VisualBasic.MsgBoxStyle.Exclamation, "Modèle non chargé");
-                }
+                TryGetTemplate(Conversions.ToString(modeleActuel));
+            }
+        }
+        // Loads the template like GetTemplate, but reports a file that can't be loaded instead of
+        // throwing. Returns whether it was loaded.
+        private bool TryGetTemplate(string fichier)
+        {
+            try
+            {
+                GetTemplate(fichier);
+                return true;
+            }
+            catch (Exception ex)
+            {
+                Interaction.MsgBox("Le modèle " + fichier + " n'a pas pu être chargé :\n" + ex.Message, Microsoft.VisualBasic.MsgBoxStyle.Exclamation, "Modèle non chargé");
+                return false;
             }
         }
         public void GetTemplate(string fichier)
@@ -411,18 +419,10 @@ namespace LisezmoiCreator
             if (My.MySettings.Default.bootTemplate == true)
             {
                 ActivéToolStripMenuItem.Checked = true;
-                try
-                {
-                    GetTemplate(My.MySettings.Default.bootTemplateFile);
-                    // The confirmation box appears only while the "disable confirmation" setting
-                    // is false.
-                    if (!My.MySettings.Default.bootTemplateConfirmationState)
-                        Interaction.MsgBox("Le modèle " + My.MySettings.Default.bootTemplateFile + " a été chargé ! Pour désactiver ce message de confirmation, cochez la ligne \"Désactiver la confirmation\" dans le menu \"Modèles\".", Microsoft.VisualBasic.MsgBoxStyle.Information, "Modèle de démarrage chargé");
-                }
-                catch (Exception ex)
-                {
-                    Interaction.MsgBox("Le modèle " + My.MySettings.Default.bootTemplateFile + " n'a pas pu être chargé :\n" + ex.Message, Microsoft.VisualBasic.MsgBoxStyle.Exclamation, "Modèle non chargé");
-                }
+                // The confirmation box appears only once the template is loaded, and while the
+                // "disable confirmation" setting is false.
+                if (TryGetTemplate(My.MySettings.Default.bootTemplateFile) && !My.MySettings.Default.bootTemplateConfirmationState)
+                    Interaction.MsgBox("Le modèle " + My.MySettings.Default.bootTemplateFile + " a été chargé ! Pour désactiver ce message de confirmation, cochez la ligne \"Désactiver la confirmation\" dans le menu \"Modèles\".", Microsoft.VisualBasic.MsgBoxStyle.Information, "Modèle de démarrage chargé");
                 // The menu item is checked to mirror the stored setting.
                 if (My.MySettings.Default.bootTemplateConfirmationState)
                     MessageDeConfirmationAuDémarrageToolStripMenuItem.Checked = true;
@@ -470,14 +470,7 @@ namespace LisezmoiCreator
         }
         private void ChargerLeModèleParDéfautToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            try
-            {
-                GetTemplate(My.MySettings.Default.bootTemplateFile);
-            }
-            catch (Exception ex)
-            {
-                Interaction.MsgBox("Le modèle " + My.MySettings.Default.bootTemplateFile + " n'a pas pu être chargé :\n" + ex.Message, Microsoft.VisualBasic.MsgBoxStyle.Exclamation, "Modèle non chargé");
-            }
+            TryGetTemplate(My.MySettings.Default.bootTemplateFile);
         }
         private void VérifierLaPrésenceDeMiseÀJourToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
